@@ -1,0 +1,11 @@
+namespace ZenriTra.Example
+{
+    using System;
+
+    internal static class Program {
+        [STAThread]
+        private static void Main() {
+            new frmAbout().ShowDialog();
+        }
+    }
+}
