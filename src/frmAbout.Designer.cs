@@ -25,24 +25,22 @@ namespace ZenriTra
 
         [DebuggerNonUserCode]
         private static void __ENCAddToList(object value) {
-            List<WeakReference> list = __ENCList;
-            int num = 0;
-            lock (list) {
+            int alive = 0;
+            lock (__ENCList) {
                 if (__ENCList.Count == __ENCList.Capacity) {
                     int index = 0;
-                    int num3 = __ENCList.Count - 1;
-                    int num2 = index;
-                    while (num2 <= num3) {
-                        WeakReference reference = __ENCList[num2];
+                    int last = __ENCList.Count - 1;
+                    while (index <= last) {
+                        WeakReference reference = __ENCList[index];
                         if (reference.IsAlive) {
-                            if (num2 != num) {
-                                __ENCList[num] = __ENCList[num2];
+                            if (index != alive) {
+                                __ENCList[alive] = __ENCList[index];
                             }
-                            num++;
+                            alive++;
                         }
-                        num2++;
+                        index++;
                     }
-                    __ENCList.RemoveRange(num, __ENCList.Count - num);
+                    __ENCList.RemoveRange(alive, __ENCList.Count - alive);
                     __ENCList.Capacity = __ENCList.Count;
                 }
                 __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
